@@ -1,0 +1,84 @@
+using Evvinor.Plugin.ReadersHub.Model.ValueObject;
+using System.Collections.Generic;
+
+namespace Evvinor.Plugin.ReadersHub.Model.Context
+{
+	/// <summary>
+	/// Holds the category tree for the current store and splits it into "all", default and
+	/// browsable lists.
+	/// </summary>
+	public sealed class CategoryContext : global::Evvinor.Plugin.ReadersHub.Model.Context.ICategoryContext
+	{
+		public CategoryModel CategoryTypeofAll
+		{
+			get;
+			private set;
+		}
+
+		public CategoryModel CategoryTypeofDefault
+		{
+			get;
+			private set;
+		}
+
+		public List<CategoryModel> StoreCategoryList
+		{
+			get;
+			private set;
+		}
+
+		public IEnumerable<CategoryModel> AllCategoryList
+		{
+			get;
+			private set;
+		}
+
+		/// <summary>
+		/// AllCategoryList keeps the list as received. StoreCategoryList leaves out "00", the "all"
+		/// entry.
+		/// </summary>
+		public void SetCategory(ListModel<CategoryModel> originalCategoies)
+		{
+			this.AllCategoryList = originalCategoies.List;
+			this.StoreCategoryList = new List<CategoryModel>();
+			foreach (CategoryModel current in originalCategoies.List)
+			{
+				if (current.CategoryId == "00")
+				{
+					this.CategoryTypeofAll = current;
+				}
+				else
+				{
+					// "01" is the default category and still appears in StoreCategoryList.
+					if (current.CategoryId == "01")
+					{
+						this.CategoryTypeofDefault = current;
+					}
+					this.StoreCategoryList.Add(current);
+				}
+			}
+			for (int i = 0; i < this.StoreCategoryList.Count; i++)
+			{
+				CategoryModel categoryModel = this.StoreCategoryList[i];
+				// Count is read again on each pass, so the loop stays in range after a removal.
+				for (int j = 0; j < categoryModel.SubCategoryList.Count; j++)
+				{
+					// Drops a subcategory that repeats its parent's own id. After a removal, the
+					// next item moves into slot j and is not checked.
+					if (categoryModel.SubCategoryList[j].CategoryId == categoryModel.CategoryId)
+					{
+						categoryModel.SubCategoryList.RemoveAt(j);
+					}
+				}
+			}
+		}
+
+		/// <summary>
+		/// Returns null when no main category has the subcategory's MainCategoryId.
+		/// </summary>
+		public CategoryModel GetMainCategory(CategoryBaseModel subCategory)
+		{
+			return this.StoreCategoryList.Find((CategoryModel mainCategory) => mainCategory.CategoryId == subCategory.MainCategoryId);
+		}
+	}
+}
