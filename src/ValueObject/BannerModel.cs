@@ -2,7 +2,6 @@ using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using System.Collections.Generic;
 using Pado.Framework.Model;
-using Pado.Framework.Diagnostics;
 
 namespace Evvinor.Plugin.ReadersHub.Model.ValueObject
 {

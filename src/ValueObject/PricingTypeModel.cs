@@ -4,7 +4,6 @@ using System.Runtime.Serialization;
 using Pado.Framework.Model;
 using Pado.Locale;
 using Pado.Framework.Util;
-using Pado.Framework.Diagnostics;
 
 namespace Evvinor.Plugin.ReadersHub.Model.ValueObject
 {
