@@ -64,10 +64,11 @@ namespace Evvinor.Plugin.ReadersHub.Model.Context
 				for (int j = 0; j < categoryModel.SubCategoryList.Count; j++)
 				{
 					// Drops a subcategory that repeats its parent's own id. After a removal, the
-					// next item moves into slot j and is not checked.
+					// next item moves into slot j, so j steps back to check it.
 					if (categoryModel.SubCategoryList[j].CategoryId == categoryModel.CategoryId)
 					{
 						categoryModel.SubCategoryList.RemoveAt(j);
+						j--;
 					}
 				}
 			}

@@ -112,12 +112,13 @@ namespace Evvinor.Plugin.ReadersHub.Model.Context
 		/// </summary>
 		public void ChangeDevice(DeviceModel device)
 		{
-			// For a device that is not in the list, listeners first see the default device. Then
-			// the device is assigned anyway, so the event fires twice.
+			// A device that is not in the list selects the default device, and listeners are told
+			// once.
 			if (device != null && !this.AllAvailableDeviceList.Contains(device))
 			{
 				this.CurrentDevice = this.DefaultDevice;
 				this.OnDeviceStatusChanged();
+				return;
 			}
 			this.CurrentDevice = ((device != null) ? device : this.DefaultDevice);
 			this.OnDeviceStatusChanged();
