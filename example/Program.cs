@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using Evvinor.Plugin.ReadersHub.Model;
@@ -79,7 +80,7 @@ namespace Example
                 RunUntilIdle(host);
                 Console.WriteLine("SetStore: {0}, domain {1}, status {2}, device {3}", isStoreSet, storeContext.CurrentStoreDomain,
                     storeContext.CurrentStoreStatus, host.GetService<IDeviceContext>().CurrentDevice.DeviceName);
-                System.Globalization.CultureInfo.CurrentCulture = storeContext.CurrentCultureInfo;
+                CultureInfo.CurrentCulture = storeContext.CurrentCultureInfo;
 
                 ICategoryContext categoryContext = host.GetService<ICategoryContext>();
                 categoryContext.SetCategory(Call<ListModel<CategoryModel>>(host, stores.GetCategories));
