@@ -1,4 +1,3 @@
-using Evvinor.Plugin.ReadersHub.Model.Context;
 using Evvinor.Plugin.ReadersHub.Model.Repositories;
 using Evvinor.Plugin.ReadersHub.Model.ValueObject;
 using Pado.Framework.Model;
@@ -11,17 +10,10 @@ namespace Evvinor.Plugin.ReadersHub.Model.Tests
     /// </summary>
     public class MyPageRepositoryTests
     {
-        private static StoreHarness SignedIn()
-        {
-            StoreHarness store = StoreHarness.WithStore("A");
-            store.Host.GetService<IMemberContext>().SetSignIn(new UserLoginModel { UserId = "u1" });
-            return store;
-        }
-
         [Fact]
         public void CommentsAndRatings_AreReadAndPosted()
         {
-            using (StoreHarness store = SignedIn())
+            using (StoreHarness store = StoreHarness.SignedIn())
             {
                 CommentRepository comments = new CommentRepository(store.Host);
 
@@ -40,7 +32,7 @@ namespace Evvinor.Plugin.ReadersHub.Model.Tests
         [Fact]
         public void Coupons_AreReadAndRegistered()
         {
-            using (StoreHarness store = SignedIn())
+            using (StoreHarness store = StoreHarness.SignedIn())
             {
                 CouponRepository coupons = new CouponRepository(store.Host);
                 RequestArgs args = new RequestArgs();
@@ -59,7 +51,7 @@ namespace Evvinor.Plugin.ReadersHub.Model.Tests
         [Fact]
         public void Devices_AreReadAndTheCurrentOneRegistered()
         {
-            using (StoreHarness store = SignedIn())
+            using (StoreHarness store = StoreHarness.SignedIn())
             {
                 DeviceRepository devices = new DeviceRepository(store.Host);
 
@@ -76,7 +68,7 @@ namespace Evvinor.Plugin.ReadersHub.Model.Tests
         [Fact]
         public void Questions_AreReadWithTheirTypeNames()
         {
-            using (StoreHarness store = SignedIn())
+            using (StoreHarness store = StoreHarness.SignedIn())
             {
                 var questions = store.Call<ListModel<QnaModel>>(callback => new QnaRepository(store.Host).GetMyQnAs(new RequestArgs(), callback));
 
@@ -88,7 +80,7 @@ namespace Evvinor.Plugin.ReadersHub.Model.Tests
         [Fact]
         public void WishList_IsReadForAllDevices()
         {
-            using (StoreHarness store = SignedIn())
+            using (StoreHarness store = StoreHarness.SignedIn())
             {
                 var wishes = store.Call<ListModel<WishListModel>>(callback => new WishListRepository(store.Host).GetWishList(new RequestArgs(), callback));
 

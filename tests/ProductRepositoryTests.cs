@@ -1,4 +1,3 @@
-using Evvinor.Plugin.ReadersHub.Model.Context;
 using Evvinor.Plugin.ReadersHub.Model.Repositories;
 using Evvinor.Plugin.ReadersHub.Model.ValueObject;
 using Pado.Framework.Model;
@@ -11,9 +10,8 @@ namespace Evvinor.Plugin.ReadersHub.Model.Tests
         [Fact]
         public void Products_AreAskedByPathWithTheDeviceAndUser_AndRead()
         {
-            using (StoreHarness store = StoreHarness.WithStore("A"))
+            using (StoreHarness store = StoreHarness.SignedIn())
             {
-                store.Host.GetService<IMemberContext>().SetSignIn(new UserLoginModel { UserId = "u1" });
                 ProductRepository products = new ProductRepository(store.Host);
 
                 var featured = store.Call<ListModel<ProductModel>>(callback => products.GetMainFeaturedProducts(FeaturedTypes.bestsellers, callback));

@@ -3,6 +3,7 @@ using System.Collections.Specialized;
 using System.IO;
 using System.Linq;
 using System.Web;
+using Evvinor.Plugin.ReadersHub.Model.Context;
 using Evvinor.Plugin.ReadersHub.Model.Repositories;
 using Evvinor.Plugin.ReadersHub.Model.ValueObject;
 using Example;
@@ -37,6 +38,16 @@ namespace Evvinor.Plugin.ReadersHub.Model.Tests
             StoreHarness store = new StoreHarness(connectedDeviceId);
             if (!store.SetStore())
                 throw new InvalidOperationException("SetStore failed.");
+            return store;
+        }
+
+        /// <summary>
+        /// A harness whose store has been set, with device A plugged in and user u1 signed in.
+        /// </summary>
+        public static StoreHarness SignedIn()
+        {
+            StoreHarness store = WithStore("A");
+            store.Host.GetService<IMemberContext>().SetSignIn(new UserLoginModel { UserId = "u1" });
             return store;
         }
 
