@@ -8,6 +8,7 @@ using Evvinor.Plugin.ReadersHub.Model.Repositories;
 using Evvinor.Plugin.ReadersHub.Model.ValueObject;
 using Example;
 using Pado.Framework.CoreService;
+using Pado.Framework.CoreService.Network;
 using Pado.Framework.IoC;
 using Pado.Framework.Model;
 using Stubs;
@@ -64,6 +65,19 @@ namespace Evvinor.Plugin.ReadersHub.Model.Tests
             return Program.Call<T>(this.Host, request);
         }
 
+        /// <summary>
+        /// The address that the plug-in names for the request, which is not sent.
+        /// </summary>
+        public string AddressOf(Func<Action<IModel>, int> request)
+        {
+            INetworkService network = this.Host.GetService<INetworkService>();
+            AddressRecorder recorder = new AddressRecorder();
+            this.Host.Register<INetworkService>(recorder);
+            request(model => { });
+            this.Host.Register<INetworkService>(network);
+            return recorder.Address;
+        }
+
         public ReceivedRequest LastRequest
         {
             get { return this.Server.Requests.Last(); }
@@ -89,6 +103,22 @@ namespace Evvinor.Plugin.ReadersHub.Model.Tests
         public void Dispose()
         {
             this.Server.Dispose();
+        }
+
+        private sealed class AddressRecorder : INetworkService
+        {
+            public string Address { get; private set; }
+
+            public int BeginRequest(HttpMethod method, string uri, string postData, string contentType, Action<int, NetworkResultArgs> callback)
+            {
+                this.Address = uri;
+                return 1;
+            }
+
+            public int BeginRequest(HttpMethod method, string uri, string contentType, Action<int, NetworkResultArgs> callback)
+            {
+                return BeginRequest(method, uri, null, contentType, callback);
+            }
         }
     }
 }

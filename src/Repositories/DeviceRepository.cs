@@ -18,7 +18,7 @@ namespace Evvinor.Plugin.ReadersHub.Model.Repositories
 
         /// <summary>
         /// Builds its own RequestArgs, so callers cannot pass extra parameters. Posted to the
-        /// non-secure domain.
+        /// secure domain.
         /// </summary>
         public int GetMyDevices(Action<IModel> modelCallback)
         {
@@ -27,7 +27,7 @@ namespace Evvinor.Plugin.ReadersHub.Model.Repositories
             args.SetParameter("userId", _serviceLocator.GetService<IMemberContext>().CurrentUser.UserId);
 
             return LoadModel<ListModel<MyDeviceModel>>(HttpMethod.Post,
-                string.Format("{0}/member/myDevices", _serviceLocator.GetService<IStoreContext>().CurrentStoreDomain),
+                string.Format("{0}/member/myDevices", _serviceLocator.GetService<IStoreContext>().CurrentStoreSecureDomain),
                 args.ParameterString, "application/x-www-form-urlencoded", modelCallback);
         }
 

@@ -43,13 +43,13 @@ namespace Evvinor.Plugin.ReadersHub.Model.Repositories
         }
 
         /// <summary>
-        /// Uses the non-secure store domain with a GET, unlike the other member calls.
+        /// Uses a GET, unlike the other member method calls.
         /// </summary>
         public int CheckNickname(RequestArgs args, Action<IModel> modelCallback)
         {
             args.SetParameter("access_token", _serviceLocator.GetService<ISecurityService>().GetAccessToken);
             return LoadModel<ResultModel>(
-                string.Format("{0}/member/method/checkNicknameDuplication?{1}", _serviceLocator.GetService<IStoreContext>().CurrentStoreDomain,
+                string.Format("{0}/member/method/checkNicknameDuplication?{1}", _serviceLocator.GetService<IStoreContext>().CurrentStoreSecureDomain,
                     args.ParameterString),
                 modelCallback);
         }
