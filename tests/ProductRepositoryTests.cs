@@ -48,6 +48,13 @@ namespace Evvinor.Plugin.ReadersHub.Model.Tests
                 Assert.Equal("/promotion/5", store.LastPath);
                 Assert.Equal("겨울 기획전", promotion.PromotionTitle);
                 Assert.True(promotion.HasList);
+
+                RequestArgs category = new RequestArgs();
+                category.SetParameter(Element.categoryId, "02");
+                var brands = store.Call<ListModel<BrandBannerModel>>(callback => promotions.GetBrandBanners(category, callback));
+                Assert.Equal("/main/store/brandBanners", store.LastPath);
+                Assert.Equal("02", store.LastParameters[Element.categoryId]);
+                Assert.Equal("한빛 문고", brands.List[0].BrandshopName);
             }
         }
 

@@ -51,7 +51,7 @@ namespace Evvinor.Plugin.ReadersHub.Model.Repositories
         {
             args.SetParameter("access_token", _serviceLocator.GetService<ISecurityService>().GetAccessToken);
             args.SetParameter("deviceId", _serviceLocator.GetService<IDeviceContext>().CurrentDevice.DeviceId);
-            return LoadModel<ListModel<PromotionBannerModel>>(string.Format("{0}/main/store/banners?{1}", _serviceLocator.GetService<IStoreContext>().CurrentStoreDomain, args.ParameterString), modelCallback);
+            return LoadModel<ListModel<BrandBannerModel>>(string.Format("{0}/main/store/brandBanners?{1}", _serviceLocator.GetService<IStoreContext>().CurrentStoreDomain, args.ParameterString), modelCallback);
         }
 
         /// <summary>
