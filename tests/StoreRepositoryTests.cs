@@ -22,6 +22,8 @@ namespace Evvinor.Plugin.ReadersHub.Model.Tests
                 Assert.Equal("http://store.test", context.CurrentStoreDomain);
                 Assert.Equal(StoreStatus.Initialized, context.CurrentStoreStatus);
                 Assert.Equal("$", context.CurrentCultureInfo.NumberFormat.CurrencySymbol);
+                Assert.Equal("4.50", 4.5.ToString("N", context.CurrentCultureInfo));
+                Assert.Equal("$4.50", 4.5.ToString("C", context.CurrentCultureInfo));
                 IDeviceContext devices = store.Host.GetService<IDeviceContext>();
                 Assert.Equal(new[] { "A", "B" }, devices.AvailableDeviceList.Select(device => device.DeviceId));
                 Assert.Equal("B", devices.CurrentDevice.DeviceId);

@@ -97,9 +97,9 @@ namespace Evvinor.Plugin.ReadersHub.Model.Context
 			this.CurrentCultureInfo.NumberFormat.CurrencySymbol = storeData.CurrencySign;
 			// Pattern 0 puts the symbol first, as in "$5"; pattern 1 puts it after, as in "5$".
 			this.CurrentCultureInfo.NumberFormat.CurrencyPositivePattern = (storeData.IsCurrencyUnitPrecedes ? 0 : 1);
-			// Only NumberDecimalDigits changes; the currency decimal digits keep the culture's
-			// value.
-			this.CurrentCultureInfo.NumberFormat.NumberDecimalDigits = (storeData.IsCurrencyUnitHasPenny ? 1 : 0);
+			// Numbers and currency both show cents where the store's currency has them.
+			this.CurrentCultureInfo.NumberFormat.NumberDecimalDigits = (storeData.IsCurrencyUnitHasPenny ? 2 : 0);
+			this.CurrentCultureInfo.NumberFormat.CurrencyDecimalDigits = this.CurrentCultureInfo.NumberFormat.NumberDecimalDigits;
 			this.CurrentCultureInfo.NumberFormat.PercentDecimalDigits = 0;
 			this.CurrentCultureInfo.NumberFormat.PercentDecimalSeparator = ".";
 			this.CurrentCultureInfo.NumberFormat.PercentGroupSeparator = string.Empty;
