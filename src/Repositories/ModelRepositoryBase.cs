@@ -81,6 +81,7 @@ namespace Evvinor.Plugin.ReadersHub.Model.Repositories
         /// </summary>
         private void OnResponsed<TModel>(int requestID, NetworkResultArgs responseData) where TModel : IModel
         {
+            bool isAnswered = false;
             try
             {
                 IModel model = null;
@@ -101,19 +102,21 @@ namespace Evvinor.Plugin.ReadersHub.Model.Repositories
                 // by status.
                 model.NetworkResult = responseData.Status;
                 PadoLogger.Log(String.Format("Response Callback Status : {0}", model.NetworkResult.ToString()));
-                // If the caller's callback throws, the catches below invoke it a second time with
-                // an ExceptionModel.
+                // If the caller's callback throws, the catches below log it and do not call it again.
+                isAnswered = true;
                 _requestDic[requestID].Invoke(model);
             }
             catch (SerializationException e)
             {
                 PadoLogger.Log(e, LogLevel.Exception);
-                _requestDic[requestID].Invoke(new ExceptionModel(e));
+                if (!isAnswered)
+                    _requestDic[requestID].Invoke(new ExceptionModel(e));
             }
             catch (Exception e)
             {
                 PadoLogger.Log(e, LogLevel.Exception);
-                _requestDic[requestID].Invoke(new ExceptionModel(e));
+                if (!isAnswered)
+                    _requestDic[requestID].Invoke(new ExceptionModel(e));
             }
             finally
             {

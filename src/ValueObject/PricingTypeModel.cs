@@ -79,13 +79,13 @@ namespace Evvinor.Plugin.ReadersHub.Model.ValueObject
         public int DiscountRateData { get; set; }     // 할인율
 
         /// <summary>
-        /// Divides by PriceData, so a zero price gives an infinite or undefined rate.
+        /// Divides by PriceData; a zero price, as for a free item, gives a zero rate.
         /// </summary>
         public string DiscountRate
         {
             get
             {
-                return TestUtilFramework.GetRate((this.PriceData - this.DiscountedPriceData) / this.PriceData);
+                return TestUtilFramework.GetRate(this.PriceData == 0 ? 0 : (this.PriceData - this.DiscountedPriceData) / this.PriceData);
             }
         }
         #endregion

@@ -271,13 +271,13 @@ namespace Evvinor.Plugin.ReadersHub.Model.ValueObject
         public int DiscountRateData { get; set; } // 할인율
         /// <summary>
         /// Computed from the two prices, not from dcRate; e.g. (5000 - 4000) / 5000 = 0.2. A zero
-        /// price divides by zero.
+        /// price gives a zero rate.
         /// </summary>
         public string DiscountRate
         {
             get
             {
-                return TestUtilFramework.GetRate((this.PriceData - this.DiscountedPriceData) / this.PriceData);
+                return TestUtilFramework.GetRate(this.PriceData == 0 ? 0 : (this.PriceData - this.DiscountedPriceData) / this.PriceData);
             }
         }
         #endregion
