@@ -7,7 +7,7 @@ namespace Evvinor.Plugin.ReadersHub.Model.Context
 	/// Holds the category tree for the current store and splits it into "all", default and
 	/// browsable lists.
 	/// </summary>
-	public sealed class CategoryContext : global::Evvinor.Plugin.ReadersHub.Model.Context.ICategoryContext
+	public sealed class CategoryContext : ICategoryContext
 	{
 		public CategoryModel CategoryTypeofAll
 		{

@@ -9,7 +9,7 @@ namespace Evvinor.Plugin.ReadersHub.Model.Context
 	/// Tracks the devices the store supports and which one the user has selected. Listeners are
 	/// notified when the selection changes.
 	/// </summary>
-	public sealed class DeviceContext : global::Evvinor.Plugin.ReadersHub.Model.Context.IDeviceContext
+	public sealed class DeviceContext : IDeviceContext
 	{
 		private EventHandler<DeviceChangedEventArgs> DeviceChangedHandler;
 		private List<DeviceGroupModel> _availableDeviceGroupList;

@@ -7,7 +7,7 @@ namespace Evvinor.Plugin.ReadersHub.Model.Context
 	/// Tracks who is signed in. Signing out returns to a guest user with an empty UserId, so
 	/// CurrentUser is never null.
 	/// </summary>
-	public sealed class MemberContext : global::Evvinor.Plugin.ReadersHub.Model.Context.IMemberContext
+	public sealed class MemberContext : IMemberContext
 	{
 		private EventHandler<MemberStatusEventArgs> MemberStatusChangedHandler;
 		private UserLoginModel _guest;

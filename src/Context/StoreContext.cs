@@ -11,7 +11,7 @@ namespace Evvinor.Plugin.ReadersHub.Model.Context
 	/// Holds the store domain, currency formatting and EULA version. Listeners are notified when
 	/// store setup moves from Initializing to Initialized.
 	/// </summary>
-	public sealed class StoreContext : global::Evvinor.Plugin.ReadersHub.Model.Context.IStoreContext
+	public sealed class StoreContext : IStoreContext
 	{
 		private EventHandler<StoreStatusEventArgs> StoreStatusChangedHandler;
 		public event EventHandler<StoreStatusEventArgs> StoreStatusChanged
