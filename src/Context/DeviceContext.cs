@@ -11,19 +11,8 @@ namespace Evvinor.Plugin.ReadersHub.Model.Context
 	/// </summary>
 	public sealed class DeviceContext : IDeviceContext
 	{
-		private EventHandler<DeviceChangedEventArgs> DeviceChangedHandler;
 		private List<DeviceGroupModel> _availableDeviceGroupList;
-		public event EventHandler<DeviceChangedEventArgs> DeviceChanged
-		{
-			add
-			{
-				this.DeviceChangedHandler = (EventHandler<DeviceChangedEventArgs>)Delegate.Combine(this.DeviceChangedHandler, value);
-			}
-			remove
-			{
-				this.DeviceChangedHandler = (EventHandler<DeviceChangedEventArgs>)Delegate.Remove(this.DeviceChangedHandler, value);
-			}
-		}
+		public event EventHandler<DeviceChangedEventArgs> DeviceChanged;
 
 		/// <summary>
 		/// A new list is built on every call with DefaultDevice at index 0. Changing the returned
@@ -153,7 +142,7 @@ namespace Evvinor.Plugin.ReadersHub.Model.Context
 		{
 			// The handler is copied to a local first, so an unsubscribe during the null check
 			// cannot cause a null call.
-			EventHandler<DeviceChangedEventArgs> deviceChangedHandler = this.DeviceChangedHandler;
+			EventHandler<DeviceChangedEventArgs> deviceChangedHandler = this.DeviceChanged;
 			if (deviceChangedHandler != null)
 			{
 				deviceChangedHandler(this, new DeviceChangedEventArgs(this.CurrentDevice));

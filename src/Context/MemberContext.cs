@@ -9,19 +9,8 @@ namespace Evvinor.Plugin.ReadersHub.Model.Context
 	/// </summary>
 	public sealed class MemberContext : IMemberContext
 	{
-		private EventHandler<MemberStatusEventArgs> MemberStatusChangedHandler;
 		private UserLoginModel _guest;
-		public event EventHandler<MemberStatusEventArgs> MemberStatusChanged
-		{
-			add
-			{
-				this.MemberStatusChangedHandler = (EventHandler<MemberStatusEventArgs>)Delegate.Combine(this.MemberStatusChangedHandler, value);
-			}
-			remove
-			{
-				this.MemberStatusChangedHandler = (EventHandler<MemberStatusEventArgs>)Delegate.Remove(this.MemberStatusChangedHandler, value);
-			}
-		}
+		public event EventHandler<MemberStatusEventArgs> MemberStatusChanged;
 
 		/// <summary>
 		/// Starts at the enum's default value until the first sign-in or sign-out.
@@ -74,7 +63,7 @@ namespace Evvinor.Plugin.ReadersHub.Model.Context
 
 		private void OnMemberStatusChanged(MemberStatus memberStatus)
 		{
-			EventHandler<MemberStatusEventArgs> memberStatusChangedHandler = this.MemberStatusChangedHandler;
+			EventHandler<MemberStatusEventArgs> memberStatusChangedHandler = this.MemberStatusChanged;
 			if (memberStatusChangedHandler != null)
 			{
 				memberStatusChangedHandler(this, new MemberStatusEventArgs(memberStatus));

@@ -13,18 +13,7 @@ namespace Evvinor.Plugin.ReadersHub.Model.Context
 	/// </summary>
 	public sealed class StoreContext : IStoreContext
 	{
-		private EventHandler<StoreStatusEventArgs> StoreStatusChangedHandler;
-		public event EventHandler<StoreStatusEventArgs> StoreStatusChanged
-		{
-			add
-			{
-				this.StoreStatusChangedHandler = (EventHandler<StoreStatusEventArgs>)Delegate.Combine(this.StoreStatusChangedHandler, value);
-			}
-			remove
-			{
-				this.StoreStatusChangedHandler = (EventHandler<StoreStatusEventArgs>)Delegate.Remove(this.StoreStatusChangedHandler, value);
-			}
-		}
+		public event EventHandler<StoreStatusEventArgs> StoreStatusChanged;
 
 		public StoreStatus CurrentStoreStatus
 		{
@@ -113,7 +102,7 @@ namespace Evvinor.Plugin.ReadersHub.Model.Context
 
 		private void OnStoreStatusChanged()
 		{
-			EventHandler<StoreStatusEventArgs> storeStatusChangedHandler = this.StoreStatusChangedHandler;
+			EventHandler<StoreStatusEventArgs> storeStatusChangedHandler = this.StoreStatusChanged;
 			if (storeStatusChangedHandler != null)
 			{
 				storeStatusChangedHandler(this, new StoreStatusEventArgs(this.CurrentStoreStatus));
