@@ -41,20 +41,20 @@ namespace Evvinor.Plugin.ReadersHub.Model.Context
 		{
 			this.AllCategoryList = originalCategoies.List;
 			this.StoreCategoryList = new List<CategoryModel>();
-			foreach (CategoryModel current in originalCategoies.List)
+			foreach (CategoryModel category in originalCategoies.List)
 			{
-				if (current.CategoryId == "00")
+				if (category.CategoryId == "00")
 				{
-					this.CategoryTypeofAll = current;
+					this.CategoryTypeofAll = category;
 				}
 				else
 				{
 					// "01" is the default category and still appears in StoreCategoryList.
-					if (current.CategoryId == "01")
+					if (category.CategoryId == "01")
 					{
-						this.CategoryTypeofDefault = current;
+						this.CategoryTypeofDefault = category;
 					}
-					this.StoreCategoryList.Add(current);
+					this.StoreCategoryList.Add(category);
 				}
 			}
 			for (int i = 0; i < this.StoreCategoryList.Count; i++)

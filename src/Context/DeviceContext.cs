@@ -77,12 +77,12 @@ namespace Evvinor.Plugin.ReadersHub.Model.Context
 		{
 			this._availableDeviceGroupList = availableDevices.List;
 			List<DeviceModel> list = new List<DeviceModel>();
-			foreach (DeviceGroupModel current in availableDevices.List)
+			foreach (DeviceGroupModel deviceGroup in availableDevices.List)
 			{
-				foreach (DeviceModel current2 in current.DeviceList)
+				foreach (DeviceModel device in deviceGroup.DeviceList)
 				{
-					current2.DeviceGroupID = current.DeviceGroupId;
-					list.Add(current2);
+					device.DeviceGroupID = deviceGroup.DeviceGroupId;
+					list.Add(device);
 				}
 			}
 			this.AvailableDeviceList = list;

@@ -160,10 +160,10 @@ namespace Evvinor.Plugin.ReadersHub.Model.ValueObject
                     _previewImgUrlList = new List<string>();
                     // If the URL does not contain "1_S.jpg", every entry is the same unchanged
                     // URL.
-                    string itemX = this.ScreenShotImgUrl.Replace("1_S.jpg", "{0}.jpg");
+                    string urlFormat = this.ScreenShotImgUrl.Replace("1_S.jpg", "{0}.jpg");
                     for (int i = 1; i <= this.ScreenShotImgCnt; i++)
                     {
-                        _previewImgUrlList.Add(string.Format(itemX, i.ToString()));
+                        _previewImgUrlList.Add(string.Format(urlFormat, i.ToString()));
                     }
                 }
                 return _previewImgUrlList;
@@ -180,10 +180,10 @@ namespace Evvinor.Plugin.ReadersHub.Model.ValueObject
                 if (_screenShotImgUrlList == null)
                 {
                     _screenShotImgUrlList = new List<string>();
-                    string itemX = this.ScreenShotImgUrl.Replace("1_S.jpg", "{0}_S.jpg");
+                    string urlFormat = this.ScreenShotImgUrl.Replace("1_S.jpg", "{0}_S.jpg");
                     for (int i = 1; i <= this.ScreenShotImgCnt; i++)
                     {
-                        _screenShotImgUrlList.Add(string.Format(itemX, i.ToString()));
+                        _screenShotImgUrlList.Add(string.Format(urlFormat, i.ToString()));
                     }
                 }
                 return _screenShotImgUrlList;
