@@ -118,8 +118,7 @@ namespace Evvinor.Plugin.ReadersHub.Model.Context
 		/// </summary>
 		public bool CheckSupport(string deviceID)
 		{
-			DeviceModel deviceModel = this.AvailableDeviceList.Find((DeviceModel device) => device.DeviceId == deviceID);
-			return deviceModel != null;
+			return this.AvailableDeviceList.Find((DeviceModel device) => device.DeviceId == deviceID) != null;
 		}
 
 		public List<DeviceModel> GetAvailableDevicesFromGroups(IEnumerable<DeviceGroupBaseModel> groups)
