@@ -17,7 +17,7 @@ namespace Evvinor.Plugin.ReadersHub.Model.Tests
                 IMemberContext member = store.Host.GetService<IMemberContext>();
                 RequestArgs credentials = new RequestArgs();
                 credentials.SetParameter(Element.emailId, "u1@mail.test");
-                Assert.StartsWith("https://", store.AddressOf(callback => new MemberRepository(store.Host).CheckNickname(new RequestArgs(), callback)));
+                Assert.StartsWith("https://", store.AddressOf(callback => members.CheckNickname(new RequestArgs(), callback)));
 
                 member.SetSignIn(store.Call<UserLoginModel>(callback => members.SignIn(credentials, callback)));
                 Assert.Equal("u1@mail.test", store.LastParameters[Element.emailId]);

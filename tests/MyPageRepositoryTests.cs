@@ -57,7 +57,7 @@ namespace Evvinor.Plugin.ReadersHub.Model.Tests
 
                 var mine = store.Call<ListModel<MyDeviceModel>>(devices.GetMyDevices);
                 Assert.Equal("u1", store.LastParameters[Element.userId]);
-                Assert.StartsWith("https://", store.AddressOf(new DeviceRepository(store.Host).GetMyDevices));
+                Assert.StartsWith("https://", store.AddressOf(devices.GetMyDevices));
                 var registered = store.Call<ResultModel>(callback => devices.RegisterDevice(new RequestArgs(), callback));
 
                 Assert.Equal("Y", mine.List[0].MyDeviceYn);
